@@ -15,6 +15,20 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     [Serializable()]
     public partial class AdresaTrvBydl_PO : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _Ulica;
+        private string _PSC;
+        private string _Stat;
+        private string _StatItemName;
+        private string _OkresPO;
+        private string _OkresPONonCodeList;
+        private string _OkresPOItemName;
+        private string _Obec;
+        private List<SekciaCisloPO> _SekciaCisloPO;
+        private string _ObecNonCodeList;
+        private string _ObecItemName;
+        private string _KrajPO;
+        private string _KrajPONonCodeList;
+        private string _KrajPOItemName;
         
         /// <summary>
         /// Tu vypíšte ulicu a číslo domu, kde je sídlo pr.osoby./&gt;

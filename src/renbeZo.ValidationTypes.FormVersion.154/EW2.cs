@@ -11,6 +11,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     [Serializable()]
     public partial class EW2 : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _Email;
+        private string _Web;
         
         public string Email
         {

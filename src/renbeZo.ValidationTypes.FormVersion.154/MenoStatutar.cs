@@ -11,6 +11,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     [Serializable()]
     public partial class MenoStatutar : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _MenoSt;
         
         /// <summary>
         /// Meno Povinná hodnota. Vyplňte meno za 1. člena štatutárneho orgánu.

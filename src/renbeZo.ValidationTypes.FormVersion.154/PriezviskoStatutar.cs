@@ -11,6 +11,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     [Serializable()]
     public partial class PriezviskoStatutar : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _PriezviskoST;
         
         /// <summary>
         /// Priezvisko Povinná hodnota. Vyplňte priezvisko za 1. člena štatutárneho orgánu./&gt;

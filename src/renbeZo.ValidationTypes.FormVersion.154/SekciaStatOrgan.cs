@@ -12,6 +12,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     [Serializable()]
     public partial class SekciaStatOrgan : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private List<secStatutarOrgan> _secStatutarOrgan;
         
         /// <summary>
         /// Opis: Aspoň jeden štatutárny orgán musí vystupovať v mene Právnickej osoby a musí byť priradený k funkcii - Všeobecnému oprávneniu./&gt;

@@ -11,6 +11,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     [Serializable()]
     public partial class TitulPMStatutar : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _TitulPMSt;
+        private string _TitulPMStItemName;
         
         /// <summary>
         /// Titul za menom Vypíšte druh, druhy titulu za menom štatutárneho orgánu. V prípade že titul nemá, zadajte hodnotu „0“.

@@ -11,6 +11,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     [Serializable()]
     public partial class TitulStatutar : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _TitulZMST;
+        private string _TitulZMSTItemName;
         
         /// <summary>
         /// Titul 1. Vypíšte titul štatutárneho orgánu pred menom. V prípade že titul nemá, zadajte hodnotu „0“.

@@ -15,6 +15,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     [Serializable()]
     public partial class Typtelefonu : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private List<telefon> _telefon;
         
         public List<telefon> telefon
         {

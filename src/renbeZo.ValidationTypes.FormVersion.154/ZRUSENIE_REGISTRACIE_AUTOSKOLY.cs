@@ -12,6 +12,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     [Serializable()]
     public partial class ZRUSENIE_REGISTRACIE_AUTOSKOLY : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private List<PrvaSekcia> _PrvaSekcia;
+        private List<UdajeOAutoskole> _UdajeOAutoskole;
+        private List<SekciaCislo> _SekciaCislo;
+        private List<SekciaTypZiadatela> _SekciaTypZiadatela;
+        private List<formatSekcia> _formatSekcia;
+        private List<secIdentUdajeFOP> _secIdentUdajeFOP;
+        private List<secPravnickaOsoba> _secPravnickaOsoba;
         
         public List<PrvaSekcia> PrvaSekcia
         {

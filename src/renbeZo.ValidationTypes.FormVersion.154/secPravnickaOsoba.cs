@@ -12,6 +12,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     [Serializable()]
     public partial class secPravnickaOsoba : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private List<Sekcia_PO> _Sekcia_PO;
+        private List<AdresaTrvBydl_PO> _AdresaTrvBydl_PO;
+        private List<sekciaKI> _sekciaKI;
+        private List<SekciaStatOrgan> _SekciaStatOrgan;
         
         /// <summary>
         /// 1. Názov/Meno

@@ -12,6 +12,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     [Serializable()]
     public partial class secStatutOrganPomoc : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private List<PriezviskoStatutar> _PriezviskoStatutar;
+        private List<TitulStatutar> _TitulStatutar;
+        private List<MenoStatutar> _MenoStatutar;
+        private List<TitulPMStatutar> _TitulPMStatutar;
+        private string _TypStatutar;
+        private string _TypStatutarItemName;
         
         /// <summary>
         /// Aspoň jeden štatutárny orgán musí vystupovať v mene Právnickej osoby a musí byť priradený k funkcii - Všeobecnému oprávneniu./&gt;

@@ -12,6 +12,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     [Serializable()]
     public partial class secStatutarOrgan : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private List<secStatutOrganPomoc> _secStatutOrganPomoc;
         
         /// <summary>
         /// Aspoň jeden štatutárny orgán musí vystupovať v mene Právnickej osoby a musí byť priradený k funkcii - Všeobecnému oprávneniu./&gt;

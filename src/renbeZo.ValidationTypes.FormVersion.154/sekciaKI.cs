@@ -12,6 +12,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     [Serializable()]
     public partial class sekciaKI : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private List<Typtelefonu> _Typtelefonu;
+        private List<EW2> _EW2;
         
         /// <summary>
         /// Telefóny

@@ -11,6 +11,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     [Serializable()]
     public partial class telefon : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _Cislo;
+        private string _TypTel;
+        private string _TypTelItemName;
         
         public string Cislo
         {

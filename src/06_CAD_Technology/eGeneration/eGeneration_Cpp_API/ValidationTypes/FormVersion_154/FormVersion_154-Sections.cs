@@ -18,6 +18,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class PrvaSekcia : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _ZiadostOZrusenieRegistracieAutoskoly;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for PrvaSekcia/ZiadostOZrusenieRegistracieAutoskoly
@@ -45,6 +47,11 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class SekciaCisloUA : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _SupCisloUA;
+        private string _lbl_lomkaUA;
+        private string _OrientCisloUA;
+        private string _lbl_CisloUA;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for SekciaCisloUA/SupCisloUA
@@ -119,6 +126,21 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class SekciaPomocnaAdresa : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _UlicaAutoskola;
+        private string _PSCAutoskola;
+        private string _StatAutoskola;
+        private string _StatAutoskolaItemName;
+        private string _OkresUoA;
+        private string _OkresUoANonCodeList;
+        private string _OkresUoAItemName;
+        private string _ObecAutoskola;
+        private List<SekciaCisloUA> _SekciaCisloUA;
+        private string _ObecAutoskolaNonCodeList;
+        private string _ObecAutoskolaItemName;
+        private string _KrajUoA;
+        private string _KrajUoANonCodeList;
+        private string _KrajUoAItemName;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for SekciaPomocnaAdresa/UlicaAutoskola
@@ -353,6 +375,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class SekciaPomocnaUdajeoAutoskole : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _NazovAutoskoly;
+        private List<SekciaPomocnaAdresa> _SekciaPomocnaAdresa;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for SekciaPomocnaUdajeoAutoskole/NazovAutoskoly
@@ -395,6 +420,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class UdajeOAutoskole : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private List<SekciaPomocnaUdajeoAutoskole> _SekciaPomocnaUdajeoAutoskole;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for UdajeOAutoskole/SekciaPomocnaUdajeoAutoskole
@@ -422,6 +449,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class SekciaCislo : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _CisloOsvedceniaORegistracii;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for SekciaCislo/CisloOsvedceniaORegistracii
@@ -448,6 +477,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class SekciaTypZiadatela : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _TypZiadatela;
+        private string _TypZiadatelaItemName;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for SekciaTypZiadatela/TypZiadatela
@@ -490,6 +522,11 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class SekciaCisloFO : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _SupCislo_FO;
+        private string _lbl_lomka1_FO;
+        private string _OrientCislo_FO;
+        private string _lbl_Cislo_FO;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for SekciaCisloFO/SupCislo_FO
@@ -563,6 +600,21 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class AdresaTrvBydl_FO : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _Ulica_FO;
+        private string _PSC_FO;
+        private string _Stat_FO;
+        private string _Stat_FOItemName;
+        private string _OkresFO;
+        private string _OkresFONonCodeList;
+        private string _OkresFOItemName;
+        private string _Obec_FO;
+        private List<SekciaCisloFO> _SekciaCisloFO;
+        private string _Obec_FONonCodeList;
+        private string _Obec_FOItemName;
+        private string _KrajFO;
+        private string _KrajFONonCodeList;
+        private string _KrajFOItemName;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for AdresaTrvBydl_FO/Ulica_FO
@@ -797,6 +849,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class telefon_FO : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _Cislo_FO;
+        private string _TypTel_FO;
+        private string _TypTel_FOItemName;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for telefon_FO/Cislo_FO
@@ -855,6 +911,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class Typtelefonu_FO : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private List<telefon_FO> _telefon_FO;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for Typtelefonu_FO/telefon_FO
@@ -881,6 +939,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class EW : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _Email_FO;
+        private string _Web_FO;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for EW/Email_FO
@@ -923,6 +984,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class sekciaKI_FO : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private List<Typtelefonu_FO> _Typtelefonu_FO;
+        private List<EW> _EW;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for sekciaKI_FO/Typtelefonu_FO
@@ -965,6 +1029,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class Sekcia_PriezviskoFO : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _Priezvisko_FO;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for Sekcia_PriezviskoFO/Priezvisko_FO
@@ -989,6 +1055,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class Sekcia_TitulZM_FO : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _TitulZM_FO;
+        private string _TitulZM_FOItemName;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for Sekcia_TitulZM_FO/TitulZM_FO
@@ -1030,6 +1099,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class Sekcia_MenoFO : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _Meno_FO;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for Sekcia_MenoFO/Meno_FO
@@ -1055,6 +1126,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class Sekcia_TitulPM_FO : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _TitulPM_FO;
+        private string _TitulPM_FOItemName;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for Sekcia_TitulPM_FO/TitulPM_FO
@@ -1096,6 +1170,15 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class sekcia_FO : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _MN_FO;
+        private List<Sekcia_PriezviskoFO> _Sekcia_PriezviskoFO;
+        private List<Sekcia_TitulZM_FO> _Sekcia_TitulZM_FO;
+        private string _MN_FONonCodeList;
+        private string _MN_FOItemName;
+        private string _DN_FO;
+        private List<Sekcia_MenoFO> _Sekcia_MenoFO;
+        private List<Sekcia_TitulPM_FO> _Sekcia_TitulPM_FO;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for sekcia_FO/MN_FO
@@ -1232,6 +1315,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class formatSekcia : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private List<AdresaTrvBydl_FO> _AdresaTrvBydl_FO;
+        private List<sekciaKI_FO> _sekciaKI_FO;
+        private List<sekcia_FO> _sekcia_FO;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for formatSekcia/AdresaTrvBydl_FO
@@ -1290,6 +1377,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class Sekcia_Priezvisko_FOP : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _Priezvisko_FOP;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for Sekcia_Priezvisko_FOP/Priezvisko_FOP
@@ -1315,6 +1404,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class Sekcia_TitulZM_FOP : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _TitulZM_FOP;
+        private string _TitulZM_FOPItemName;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for Sekcia_TitulZM_FOP/TitulZM_FOP
@@ -1357,6 +1449,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class Sekcia_MenoFOP : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _Meno_FOP;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for Sekcia_MenoFOP/Meno_FOP
@@ -1381,6 +1475,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class Sekcia_TitulPM_FOP : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _TitulPM_FOP;
+        private string _TitulPM_FOPItemName;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for Sekcia_TitulPM_FOP/TitulPM_FOP
@@ -1421,6 +1518,15 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class sekcia_FOP : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _MN_FOP;
+        private List<Sekcia_Priezvisko_FOP> _Sekcia_Priezvisko_FOP;
+        private List<Sekcia_TitulZM_FOP> _Sekcia_TitulZM_FOP;
+        private string _MN_FOPNonCodeList;
+        private string _MN_FOPItemName;
+        private string _DN_FOP;
+        private List<Sekcia_MenoFOP> _Sekcia_MenoFOP;
+        private List<Sekcia_TitulPM_FOP> _Sekcia_TitulPM_FOP;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for sekcia_FOP/MN_FOP
@@ -1560,6 +1666,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class sec_PO_pmocna_FOP : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _ICO_FOP;
+        private string _DIC_FOP;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for sec_PO_pmocna_FOP/ICO_FOP
@@ -1601,6 +1710,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class Sekcia_PO_FOP : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _NS_FOP;
+        private List<sec_PO_pmocna_FOP> _sec_PO_pmocna_FOP;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for Sekcia_PO_FOP/NS_FOP
@@ -1643,6 +1755,11 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class SekciaCislo_FOP : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _SupCisloFOP;
+        private string _lbl_lomka1_FOP;
+        private string _OrientCisloFOP;
+        private string _lbl_CisloFOP;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for SekciaCislo_FOP/SupCisloFOP
@@ -1717,6 +1834,21 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class AdresaTrvBydl_FOP : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _Ulica_FOP;
+        private string _PSC_FOP;
+        private string _Stat_FOP;
+        private string _Stat_FOPItemName;
+        private string _OkresFOp;
+        private string _OkresFOpNonCodeList;
+        private string _OkresFOpItemName;
+        private string _Obec_FOP;
+        private List<SekciaCislo_FOP> _SekciaCislo_FOP;
+        private string _Obec_FOPNonCodeList;
+        private string _Obec_FOPItemName;
+        private string _KrajFop;
+        private string _KrajFopNonCodeList;
+        private string _KrajFopItemName;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for AdresaTrvBydl_FOP/Ulica_FOP
@@ -1951,6 +2083,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class telefon_FOP : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _Cislo_FOP;
+        private string _TypTel_FOP;
+        private string _TypTel_FOPItemName;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for telefon_FOP/Cislo_FOP
@@ -2009,6 +2145,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class Typtelefonu_FOP : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private List<telefon_FOP> _telefon_FOP;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for Typtelefonu_FOP/telefon_FOP
@@ -2036,6 +2174,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class EW1 : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _Email_FOP;
+        private string _Web_FOP;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for EW1/Email_FOP
@@ -2077,6 +2218,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class sekciaKI_FOP : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private List<Typtelefonu_FOP> _Typtelefonu_FOP;
+        private List<EW1> _EW1;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for sekciaKI_FOP/Typtelefonu_FOP
@@ -2119,6 +2263,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class PriezviskoStatutar_FOP : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _PriezviskoST_FOP;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for PriezviskoStatutar_FOP/PriezviskoST_FOP
@@ -2145,6 +2291,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class TitulStatutar_FOP : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _TitulZMST_FOP;
+        private string _TitulZMST_FOPItemName;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for TitulStatutar_FOP/TitulZMST_FOP
@@ -2187,6 +2336,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class MenoStatutarFOP : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _MenoSt_FOP;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for MenoStatutarFOP/MenoSt_FOP
@@ -2212,6 +2363,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class TitulPMStatutar_FOP : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _TitulPMSt_FOP;
+        private string _TitulPMSt_FOPItemName;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for TitulPMStatutar_FOP/TitulPMSt_FOP
@@ -2253,6 +2407,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class secStatutOrganPomoc_FOP : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private List<PriezviskoStatutar_FOP> _PriezviskoStatutar_FOP;
+        private List<TitulStatutar_FOP> _TitulStatutar_FOP;
+        private List<MenoStatutarFOP> _MenoStatutarFOP;
+        private List<TitulPMStatutar_FOP> _TitulPMStatutar_FOP;
+        private string _TypStatutar_FOP;
+        private string _TypStatutar_FOPItemName;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for secStatutOrganPomoc_FOP/PriezviskoStatutar_FOP
@@ -2359,6 +2520,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class secStatutarOrgan_FOP : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private List<secStatutOrganPomoc_FOP> _secStatutOrganPomoc_FOP;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for secStatutarOrgan_FOP/secStatutOrganPomoc_FOP
@@ -2385,6 +2548,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class SekciaStatOrgan_FOP : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private List<secStatutarOrgan_FOP> _secStatutarOrgan_FOP;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for SekciaStatOrgan_FOP/secStatutarOrgan_FOP
@@ -2410,6 +2575,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class secIdentUdajeFOP : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private List<sekcia_FOP> _sekcia_FOP;
+        private List<Sekcia_PO_FOP> _Sekcia_PO_FOP;
+        private List<AdresaTrvBydl_FOP> _AdresaTrvBydl_FOP;
+        private List<sekciaKI_FOP> _sekciaKI_FOP;
+        private List<SekciaStatOrgan_FOP> _SekciaStatOrgan_FOP;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for secIdentUdajeFOP/sekcia_FOP
@@ -2500,6 +2671,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class sec_PO_pmocna : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _ICO_PO;
+        private string _DIC_PO;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for sec_PO_pmocna/ICO_PO
@@ -2543,6 +2717,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class Sekcia_PO : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _NS_PO;
+        private List<sec_PO_pmocna> _sec_PO_pmocna;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for Sekcia_PO/NS_PO
@@ -2586,6 +2763,11 @@ namespace renbeZo.ValidationTypes.FormVersion.v154
     /// </summary>
     public partial class SekciaCisloPO : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        private string _SupCisloFO;
+        private string _lbl_lomka1;
+        private string _OrientCisloFO;
+        private string _lbl_CisloFO;
+
         #region Child items declarations
         /// <summary>
         /// Child item instance declaration for SekciaCisloPO/SupCisloFO
